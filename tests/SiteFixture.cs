@@ -18,7 +18,7 @@ public class SiteFixture : IAsyncLifetime
         for (var tries = 0; ; tries++)
         {
             try { if ((await http.GetAsync(Page)).IsSuccessStatusCode) break; }
-            catch (Exception) when (tries < 120) { }
+            catch (Exception) { }
             if (tries >= 120) throw new TimeoutException("the site did not answer at " + Page);
             await Task.Delay(1000);
         }
